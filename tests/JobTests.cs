@@ -58,7 +58,7 @@ public class JobTests {
 		Level_Selection_Script selection = Program.LevelSelectionScreen ();
 		selection.RunStart ();
 		Assert.Equal (Enumerable.Range (0, 30).Select (i => i < 3), selection.highlited_Gob.Select (g => g.activeSelf));
-		// Only dull_Gob[check-1] is hidden; the start's level 1 was hidden by the scene.
+		// Start hides only dull_Gob[check-1]; level 1's dull entry is already hidden in the scene.
 		Assert.Equal (Enumerable.Range (0, 30).Select (i => i != 0 && i != 2), selection.dull_Gob.Select (g => g.activeSelf));
 	}
 
